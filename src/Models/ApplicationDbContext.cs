@@ -6,6 +6,10 @@ using Microsoft.AspNet.Identity.EntityFramework;
 
 namespace ProjectEAD.Models
 {
+    public class ApplicationUser : IdentityUser
+    {
+    }
+
     public class ApplicationDbContext : IdentityDbContext<ApplicationUser>
     {
         public ApplicationDbContext()
