@@ -17,5 +17,6 @@ namespace ProjectEAD.Models
         }
     
         public virtual DbSet<Food> Foods { get; set; }
+        public virtual DbSet<Order> Orders { get; set; }
     }
 }
