@@ -1,4 +1,4 @@
-// Stand-in for ASP.NET Identity, which is not served here: its user and its context, over the Entity Framework stand-in.
+// Stand-in for ASP.NET Identity, which is not served here.
 using System.Data.Entity;
 
 namespace Microsoft.AspNet.Identity

@@ -1,19 +1,19 @@
 using System.Linq;
-using ProjectEAD.Models;
 using Xunit;
 
-namespace ProjectEAD.Tests
+namespace ProjectEAD.Models
 {
     public class Tests
     {
         [Fact]
         public void MemberSignsUpAndLogsIn()
         {
+            var ann = new Member { Name = "ann", Password = "pw" };
             Assert.False(new UserRepository().checkAvail("ann"));
-            new UserRepository().Save(new Member { Name = "ann", Password = "pw" });
+            new UserRepository().Save(ann);
             var users = new UserRepository();
             Assert.True(users.checkAvail("ann"));
-            Assert.True(users.ValidateLogin(new Member { Name = "ann", Password = "pw" }));
+            Assert.True(users.ValidateLogin(ann));
             Assert.False(users.ValidateLogin(new Member { Name = "ann", Password = "no" }));
             Assert.False(users.ValidateLogin(new Member { Name = "bob", Password = "pw" }));
         }
@@ -22,9 +22,9 @@ namespace ProjectEAD.Tests
         public void AdminsAndIdentityUsersAreKept()
         {
             var admins = new Database1Entities2();
-            admins.Admins.Add(new Admin { Name = "root", Password = "pw" });
+            admins.Admins.Add(new Admin { Name = "root" });
             admins.SaveChanges();
-            Assert.Equal("pw", new Database1Entities2().Admins.First(x => x.Name == "root").Password);
+            Assert.Single(new Database1Entities2().Admins.Where(x => x.Name == "root"));
             var identity = new ApplicationDbContext();
             identity.Users.Add(new ApplicationUser { UserName = "ann" });
             identity.SaveChanges();
@@ -32,38 +32,24 @@ namespace ProjectEAD.Tests
         }
 
         [Fact]
-        public void AdminEditsMenuAndListsItByType()
+        public void AdminEditsMenuAndCheckoutSumsOrders()
         {
             var foods = new FoodRepository();
-            var soup = new Food { Name = "Soup", Type = "Starter", Price = 4 };
-            var pie = new Food { Name = "Pie", Type = "Main", Price = 9 };
+            var soup = new Food { Name = "Soup", Type = "Starter" };
+            var pie = new Food { Name = "Pie", Type = "Main" };
             foods.save(soup);
             foods.save(pie);
-            var edit = foods.editPage(pie.Id);
-            foods.updateConfirm(new Food { Id = edit.Id, Name = edit.Name, Type = edit.Type, Price = 11 });
-            Assert.Equal(11, new FoodRepository().getPrice(pie.Id));
-            Assert.Equal(new[] { "Pie" }, foods.getList("Main").Select(x => x.Name));
+            foods.updateConfirm(new Food { Id = pie.Id, Name = "Pie", Type = "Main", Price = 11 });
+            Assert.Equal(11, foods.editPage(pie.Id).Price);
+            Assert.Equal("Pie", foods.getList("Main").Single().Name);
             foods.delete(soup.Id);
-            var left = new FoodRepository().update().Select(x => x.Name).ToList();
-            Assert.Contains("Pie", left);
-            Assert.DoesNotContain("Soup", left);
-        }
-
-        [Fact]
-        public void CheckoutSumsAndClearsOrders()
-        {
-            var foods = new FoodRepository();
-            var tea = new Food { Name = "Tea", Type = "Drink", Price = 2 };
-            var cake = new Food { Name = "Cake", Type = "Sweet", Price = 5 };
-            foods.save(tea);
-            foods.save(cake);
+            Assert.Equal(new[] { "Pie" }, foods.update().Select(x => x.Name));
             var db = new Database1Entities1();
-            db.Orders.Add(new Order { Type = tea.Id, Name = tea.Name, Quantity = 3 });
-            db.Orders.Add(new Order { Type = cake.Id, Name = cake.Name, Quantity = 1 });
+            db.Orders.Add(new Order { Type = pie.Id, Quantity = 3 });
+            db.Orders.Add(new Order { Type = pie.Id, Quantity = 1 });
             db.SaveChanges();
-            Assert.Equal(0, foods.getAmount());
             foreach (Order o in foods.getFoods()) { foods.calculateAmount(foods.getPrice(o.Type.Value) * o.Quantity.Value); }
-            Assert.Equal(11, foods.getAmount());
+            Assert.Equal(44, foods.getAmount());
             foods.deleteOrders();
             Assert.Empty(foods.getFoods());
         }

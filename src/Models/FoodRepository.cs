@@ -6,12 +6,8 @@ namespace ProjectEAD.Models
     public class FoodRepository : IFood
     {
         Database1Entities1 db = new Database1Entities1();
-        int amount = 0;
-        public void save(Food f)
-        {
-            db.Foods.Add(f);
-            db.SaveChanges();
-        }
+        int amount;
+        public void save(Food f) { db.Foods.Add(f); db.SaveChanges(); }
 
         public void updateConfirm(Food f)
         {
@@ -22,11 +18,7 @@ namespace ProjectEAD.Models
             db.SaveChanges();
         }
 
-        public void delete(int id)
-        {
-            db.Foods.Remove(editPage(id));
-            db.SaveChanges();
-        }
+        public void delete(int id) { db.Foods.Remove(editPage(id)); db.SaveChanges(); }
 
         public List<Food> update() { return db.Foods.ToList(); }
 
