@@ -9,13 +9,13 @@ namespace System.Data.Entity
         public DbContext(string nameOrConnectionString)
         {
             foreach (var p in GetType().GetProperties())
-                if (p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(DbSet<>))
+                if (p.PropertyType.Name == "DbSet`1")
                     p.SetValue(this, Activator.CreateInstance(p.PropertyType));
         }
 
         protected virtual void OnModelCreating(DbModelBuilder modelBuilder) { }
 
-        public int SaveChanges() { return 0; }
+        public void SaveChanges() { }
 
         public void Dispose() { }
     }
@@ -29,19 +29,13 @@ namespace System.Data.Entity
 
         public DbSet() : base(rows) { }
 
-        public T Add(T entity)
+        public void Add(T entity)
         {
-            var id = typeof(T).GetProperty("Id");
-            if (id != null) id.SetValue(entity, ++lastId);
+            typeof(T).GetProperty("Id")?.SetValue(entity, ++lastId);
             rows.Add(entity);
-            return entity;
         }
 
-        public T Remove(T entity)
-        {
-            rows.Remove(entity);
-            return entity;
-        }
+        public void Remove(T entity) { rows.Remove(entity); }
     }
 }
 

@@ -24,11 +24,11 @@ namespace ProjectEAD.Models
             var admins = new Database1Entities2();
             admins.Admins.Add(new Admin { Name = "root" });
             admins.SaveChanges();
-            Assert.Single(new Database1Entities2().Admins.Where(x => x.Name == "root"));
+            Assert.Single(new Database1Entities2().Admins, x => x.Name == "root");
             var identity = new ApplicationDbContext();
             identity.Users.Add(new ApplicationUser { UserName = "ann" });
             identity.SaveChanges();
-            Assert.Single(new ApplicationDbContext().Users.Where(x => x.UserName == "ann"));
+            Assert.Single(new ApplicationDbContext().Users, x => x.UserName == "ann");
         }
 
         [Fact]

@@ -32,11 +32,7 @@ namespace ProjectEAD.Models
 
         public List<Order> getFoods() { return db.Orders.ToList(); }
 
-        public void deleteOrders()
-        {
-            foreach (Order o in db.Orders.ToList()) { db.Orders.Remove(o); }
-            db.SaveChanges();
-        }
+        public void deleteOrders() { db.Orders.ToList().ForEach(db.Orders.Remove); db.SaveChanges(); }
 
         public int getPrice(int id) { return editPage(id).Price; }
     }
