@@ -14,6 +14,7 @@ namespace ProjectEAD.Models
             var users = new UserRepository();
             Assert.True(users.checkAvail("ann"));
             Assert.True(users.ValidateLogin(ann));
+            Assert.DoesNotContain(new Database1Entities3().Members, x => x.Password == "pw");
             Assert.False(users.ValidateLogin(new Member { Name = "ann", Password = "no" }));
             Assert.False(users.ValidateLogin(new Member { Name = "bob", Password = "pw" }));
         }

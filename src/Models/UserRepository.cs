@@ -9,7 +9,7 @@ namespace ProjectEAD.Models
         Database1Entities3 db = new Database1Entities3();
         public void Save(Member member)
         {
-            db.Members.Add(member);
+            db.Members.Add(new Member { Name = member.Name, Password = BCrypt.Net.BCrypt.HashPassword(member.Password) });
             db.SaveChanges();
             db.Dispose();
         }
@@ -32,7 +32,7 @@ namespace ProjectEAD.Models
             {
                 Member f = db.Members.Where(x => x.Name == m.Name).First();
                 if (f.Name == null) { return false; }
-                else { if (f.Password != m.Password) { return false; } }
+                else { if (!BCrypt.Net.BCrypt.Verify(m.Password, f.Password)) { return false; } }
             }
             catch (Exception) { return false; }
             return true;
