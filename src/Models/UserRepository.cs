@@ -17,8 +17,6 @@ namespace ProjectEAD.Models
         public bool checkAvail(string name)
         {
             int f = db.Members.Where(x => x.Name.Equals(name)).Count();
-            Member m = new Member();
-            m.Name = name;
             if (f > 0) { return true; }
             else
             {
