@@ -16,8 +16,8 @@ namespace ProjectEAD.Models
 
         public bool checkAvail(string name)
         {
-            int f = db.Members.Where(x => x.Name.Equals(name)).Count();
-            if (f > 0) { return true; }
+            int count = db.Members.Where(x => x.Name.Equals(name)).Count();
+            if (count > 0) { return true; }
             else
             {
                 return false;
@@ -28,9 +28,9 @@ namespace ProjectEAD.Models
         {
             try
             {
-                Member f = db.Members.Where(x => x.Name == m.Name).First();
-                if (f.Name == null) { return false; }
-                else { if (!BCrypt.Net.BCrypt.Verify(m.Password, f.Password)) { return false; } }
+                Member found = db.Members.Where(x => x.Name == m.Name).First();
+                if (found.Name == null) { return false; }
+                else { if (!BCrypt.Net.BCrypt.Verify(m.Password, found.Password)) { return false; } }
             }
             catch (Exception) { return false; }
             return true;
